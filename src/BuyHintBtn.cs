@@ -19,7 +19,7 @@ public class BuyHintBtn : MonoBehaviour {
     // Nese i shtypim butonit
     private void OnMouseDown()
     {
-        if(Singleton<HintsSystem>.Instance.AvailableCoins > 0)      // Nese kemi monedha
+        if(!onAnim && Singleton<HintsSystem>.Instance.CanBuyNextHint)      // Nese kemi mjaft monedha dhe btn nuk eshte ne animacion
         {
             SoundManager.Play(hintBuySound, 1f);
             DOTween.Sequence()
